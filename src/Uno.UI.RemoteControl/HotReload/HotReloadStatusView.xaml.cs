@@ -111,7 +111,7 @@ namespace Uno.UI.RemoteControl.__Resources
 			flyout.Content = WithBaseUri(flyoutContent);
 
 			global::Microsoft.UI.Xaml.NameScope.SetNameScope(flyout, __nameScope);
-			ApplyResource(flyout, global::Microsoft.UI.Xaml.Controls.Flyout.FlyoutPresenterStyleProperty, "HotReloadFlyoutPresenterStyle");
+			flyout.FlyoutPresenterStyle = (global::Microsoft.UI.Xaml.Style)button.Resources["HotReloadFlyoutPresenterStyle"];
 			button.Flyout = flyout;
 
 			HotReloadIcon = new global::Microsoft.UI.Xaml.Controls.ContentControl()
@@ -186,7 +186,7 @@ namespace Uno.UI.RemoteControl.__Resources
 			setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 				iconTemplateKey,
 				typeof(object),
-				global::GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea.GetParseContext());
+				global::Uno.UI.RemoteControl.__Resources.GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea.GetParseContext());
 			state.Setters.Add(setter);
 			return state;
 		}
@@ -199,7 +199,7 @@ namespace Uno.UI.RemoteControl.__Resources
 				key,
 				false,
 				false,
-				global::GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea.GetParseContext());
+				global::Uno.UI.RemoteControl.__Resources.GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea.GetParseContext());
 		}
 
 		private static T WithBaseUri<T>(T element) where T : global::Microsoft.UI.Xaml.FrameworkElement

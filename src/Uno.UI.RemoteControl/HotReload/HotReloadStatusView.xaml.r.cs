@@ -1,4 +1,4 @@
-namespace Uno.UI.RemoteControl
+namespace Uno.UI.RemoteControl.__Resources
 {
 	internal static class HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2eaXamlApplyExtensions
 	{

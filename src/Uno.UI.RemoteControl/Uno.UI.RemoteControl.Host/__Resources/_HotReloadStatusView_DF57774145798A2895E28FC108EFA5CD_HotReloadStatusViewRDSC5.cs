@@ -129,7 +129,7 @@ namespace Uno.UI.RemoteControl.__Resources
 			return __rootInstance;
 		}
 		global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenceRequired: true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_0
 		{
 			get
@@ -141,7 +141,7 @@ namespace Uno.UI.RemoteControl.__Resources
 				_component_0_Holder.Instance = value;
 			}
 		}
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenceRequired: true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_1
 		{
 			get
@@ -153,7 +153,7 @@ namespace Uno.UI.RemoteControl.__Resources
 				_component_1_Holder.Instance = value;
 			}
 		}
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenceRequired: true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_2
 		{
 			get
@@ -165,7 +165,7 @@ namespace Uno.UI.RemoteControl.__Resources
 				_component_2_Holder.Instance = value;
 			}
 		}
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenceRequired: true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_3
 		{
 			get
@@ -177,7 +177,7 @@ namespace Uno.UI.RemoteControl.__Resources
 				_component_3_Holder.Instance = value;
 			}
 		}
-		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrongReferenceRequired: true);
+		global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_4
 		{
 			get

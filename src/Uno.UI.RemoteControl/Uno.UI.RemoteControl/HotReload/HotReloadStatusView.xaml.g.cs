@@ -107,7 +107,7 @@ namespace Uno.UI.RemoteControl.__Resources
             => (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
                 key,
                 typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
-                GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7.GetParseContext());
+                GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea.GetParseContext());
     }
 }
 
@@ -183,6 +183,6 @@ namespace Uno.UI.RemoteControl.__Resources
         }
 
         private static object ParseContext
-            => GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7.GetParseContext();
+            => GlobalStaticResources.ResourceDictionarySingleton__HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea.GetParseContext();
     }
 }
