@@ -14,7 +14,7 @@ namespace Microsoft.UI.Xaml.Controls
 
 	public class Grid : Panel
 	{
-		public static DependencyProperty ColumnProperty { get; } = new("Column", 0);
+		public static DependencyProperty ColumnProperty { get; } = new("Column");
 
 		public List<ColumnDefinition> ColumnDefinitions { get; } = new();
 
@@ -81,7 +81,7 @@ namespace Microsoft.UI.Xaml.Controls
 	public class TextBlock : FrameworkElement
 	{
 		public static DependencyProperty FontSizeProperty { get; } = new("FontSize", 14d);
-		public static DependencyProperty TextProperty { get; } = new("Text", "");
+		public static DependencyProperty TextProperty { get; } = new("Text");
 
 		public Windows.UI.Text.FontWeight FontWeight { get; set; }
 		public TextWrapping TextWrapping { get; set; }

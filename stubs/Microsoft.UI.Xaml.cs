@@ -37,7 +37,7 @@ namespace Microsoft.UI.Xaml
 
 	public class UIElement : DependencyObject
 	{
-		public static DependencyProperty VisibilityProperty { get; } = new("Visibility", Visibility.Visible);
+		public static DependencyProperty VisibilityProperty { get; } = new("Visibility");
 
 		public double Opacity { get; set; } = 1;
 	}
@@ -47,8 +47,8 @@ namespace Microsoft.UI.Xaml
 		private readonly Dictionary<DependencyProperty, Data.BindingExpression> _bindings = new();
 
 		public static DependencyProperty BackgroundProperty { get; } = new("Background");
-		public static DependencyProperty MaxWidthProperty { get; } = new("MaxWidth", double.PositiveInfinity);
-		public static DependencyProperty MaxHeightProperty { get; } = new("MaxHeight", double.PositiveInfinity);
+		public static DependencyProperty MaxWidthProperty { get; } = new("MaxWidth");
+		public static DependencyProperty MaxHeightProperty { get; } = new("MaxHeight");
 
 		public event EventHandler Loading;
 
