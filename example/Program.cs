@@ -49,7 +49,7 @@ Console.WriteLine($"  EntryIconToContentTemplate: ConnectionFailed -> {Icon((Dat
 var descriptionConverter = ((TextBlock)texts.Children[1]).GetBindingExpression(UIElement.VisibilityProperty).ParentBinding.Converter;
 Console.WriteLine($"  NullStringToCollapsed: \"\" -> {descriptionConverter.Convert("", typeof(Visibility), null, "")}");
 
-var processing = (StackPanel)new _HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7_HotReloadStatusViewRDSC7().Build(null);
+var processing = (StackPanel)new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC7().Build(null);
 var success = (StackPanel)new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC8().Build(null);
 Console.WriteLine($"Processing toast: {Toast(processing)}");
 Console.WriteLine($"Success toast: {Toast(success)}");

@@ -133,7 +133,7 @@ public class StatusViewTests
 	[Fact]
 	public void HistoryEntry_BindsIconTitleDescriptionAndTimeThroughTheDictionaryConverters()
 	{
-		var entry = (Grid)new _HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7_HotReloadStatusViewRDSC6().Build(null);
+		var entry = (Grid)new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC6().Build(null);
 		var texts = (StackPanel)entry.Children[1];
 
 		Assert.Equal(("Icon", Resources["EntryIconToContentTemplate"]), Bound(entry.Children[0], ContentControl.ContentTemplateProperty));
@@ -146,7 +146,7 @@ public class StatusViewTests
 	[Fact]
 	public void Toasts_ShowTheirIconTextStyleAndThemeBrushes()
 	{
-		var processing = (StackPanel)new _HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7_HotReloadStatusViewRDSC7().Build(null);
+		var processing = (StackPanel)new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC7().Build(null);
 		var success = (StackPanel)new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC8().Build(null);
 		var failed = (StackPanel)new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC9().Build(null);
 

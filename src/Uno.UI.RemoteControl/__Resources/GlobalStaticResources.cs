@@ -28,7 +28,7 @@ namespace Uno.UI.RemoteControl.__Resources
 				dictionary["HotReloadIconConnectionSuccess"] = new global::Microsoft.UI.Xaml.DataTemplate(() => new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC3().Build(dictionary));
 				dictionary["HotReloadIconConnectionFailed"] = new global::Microsoft.UI.Xaml.DataTemplate(() => new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC4().Build(dictionary));
 				dictionary["HotReloadIconConnectionWarning"] = new global::Microsoft.UI.Xaml.DataTemplate(() => new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC5().Build(dictionary));
-				dictionary["OperationTemplate"] = new global::Microsoft.UI.Xaml.DataTemplate(() => new _HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7_HotReloadStatusViewRDSC6().Build(dictionary));
+				dictionary["OperationTemplate"] = new global::Microsoft.UI.Xaml.DataTemplate(() => new _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC6().Build(dictionary));
 
 				dictionary["EntryIconToContentTemplate"] = new global::Uno.UI.RemoteControl.HotReload.EntryIconToObjectConverter()
 				{

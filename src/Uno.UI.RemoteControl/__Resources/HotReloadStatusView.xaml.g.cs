@@ -1,7 +1,7 @@
 namespace Uno.UI.RemoteControl.__Resources
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class _HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7_HotReloadStatusViewRDSC6
+    internal sealed class _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC6
     {
         public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
         {
@@ -114,7 +114,7 @@ namespace Uno.UI.RemoteControl.__Resources
 namespace Uno.UI.RemoteControl.__Resources
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class _HotReloadStatusView_b8dabfb227914d174e22c7d25facc7b7_HotReloadStatusViewRDSC7
+    internal sealed class _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC7
     {
         public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
         {
