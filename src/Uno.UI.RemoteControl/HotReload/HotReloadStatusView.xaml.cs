@@ -164,10 +164,6 @@ namespace Uno.UI.RemoteControl.__Resources
 			return root;
 		}
 
-		public _HotReloadStatusView_96b010789b9c5159aeaa9294ad91e2ea_HotReloadStatusViewRDSC10()
-		{
-		}
-
 		private global::Microsoft.UI.Xaml.VisualState CreateState(string name)
 		{
 			global::Microsoft.UI.Xaml.VisualState state = new global::Microsoft.UI.Xaml.VisualState() { Name = name };
